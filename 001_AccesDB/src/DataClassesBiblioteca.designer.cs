@@ -13,7 +13,15 @@ namespace AccesDB {
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
 		
 		public DataClassesBibliotecaDataContext() : 
-				base(global::AccesDB.Properties.Settings.Default.bibliotecaConnectionString, mappingSource) {
+				base(connexioConfigurada(), mappingSource) {
+		}
+		
+		// The connection of the provider that the config names for bibliotecaConnectionString.
+		private static System.Data.IDbConnection connexioConfigurada() {
+			var config = System.Configuration.ConfigurationManager.ConnectionStrings["AccesDB.Properties.Settings.bibliotecaConnectionString"];
+			var connexio = System.Data.Common.DbProviderFactories.GetFactory(config == null ? "System.Data.SqlClient" : config.ProviderName).CreateConnection();
+			connexio.ConnectionString = config == null ? global::AccesDB.Properties.Settings.Default.bibliotecaConnectionString : config.ConnectionString;
+			return connexio;
 		}
 		
 		public DataClassesBibliotecaDataContext(string connection) : 

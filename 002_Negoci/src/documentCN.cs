@@ -43,6 +43,58 @@ namespace Negoci
 
         }
 
+        //consultar un document a partir del seu id_document (clau primaria), amb el text del format, la matèria i el tema
+        public documentsEntity buscarDocument(int id_document)
+        {
+            try
+            {
+                documents d = dc.documents.Where(q => q.id_document == id_document).SingleOrDefault();
+                if (d == null)
+                    return null;
+
+                documentsEntity docAct = new documentsEntity();
+                docAct.id_document = d.id_document;
+                docAct.titol = d.titol;
+                docAct.subtitol = d.subtitol;
+                docAct.signatura = d.signatura;
+                docAct.id_format = d.id_format;
+                docAct.id_materia = d.id_materia;
+                docAct.id_tema = d.id_tema;
+                docAct.format = d.formats == null ? null : d.formats.format;
+                docAct.materia = d.materies == null ? null : d.materies.materia;
+                docAct.tema = d.temes == null ? null : d.temes.tema;
+                docAct.autor = d.autor;
+                docAct.autor2 = d.autor2;
+                docAct.autor3 = d.autor3;
+                docAct.publicacioEditorial = d.publicacioEditorial;
+                docAct.publicacioLloc = d.publicacioLloc;
+                docAct.publicacioEdicio = d.publicacioEdicio;
+                docAct.publicacioAny = Convert.ToInt32(d.publicacioAny);
+                docAct.coleccioNom = d.coleccioNom;
+                docAct.isbn = d.isbn;
+                docAct.dipositLegal = d.dipositLegal;
+                docAct.idioma = d.idioma;
+                docAct.director = d.director;
+                docAct.interprets = d.interprets;
+                docAct.calificacio = d.calificacio;
+                docAct.sinopsis = d.sinopsis;
+                docAct.numPagines = Convert.ToInt32(d.numPagines);
+                docAct.duradaMinuts = Convert.ToInt32(d.duradaMinuts);
+                docAct.color = d.color;
+                docAct.dataAlta = Convert.ToDateTime(d.dataAlta);
+                docAct.numUnitats = Convert.ToInt32(d.numUnitats);
+                docAct.numUnitatsDisponibles = Convert.ToInt32(d.numUnitatsDisponibles);
+                docAct.imatge = d.imatge;
+                docAct.actiu = d.actiu;
+                return docAct;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message, "Error buscar document", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return null;
+            }
+        }
+
         //afegir un document nou
         public void afegirDocument(documentsEntity documentAct)
         {

@@ -56,6 +56,32 @@ namespace Negoci
             }
         }
 
+        public prestecsEntity buscarPrestec(int id_prestec)
+        {
+            try
+            {
+                prestecs pres = dc.prestecs.Where(p => p.id_prestec == id_prestec).SingleOrDefault();
+                if (pres == null)
+                    return null;
+
+                prestecsEntity prestecAct = new prestecsEntity();
+                prestecAct.id_prestec = pres.id_prestec;
+                prestecAct.id_document = pres.id_document;
+                prestecAct.id_soci = pres.id_soci;
+                prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.dataIniciPrestec);
+                prestecAct.dataFiPrestec = Convert.ToDateTime(pres.dataFiPrestec);
+                prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.dataRetornPrestec);
+                prestecAct.numRenovacions = Convert.ToInt32(pres.numRenovacions);
+                prestecAct.retornat = pres.retornat;
+                return prestecAct;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message, "Error buscar préstec", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return null;
+            }
+        }
+
         public void afegirPrestec(prestecsEntity prestecAct)
         {
             try
@@ -200,6 +226,56 @@ namespace Negoci
                 MessageBox.Show(e.Message, "Error llistar prestecs id-soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Null on error, an empty list when the member has no loans; callers must handle
                 // both.
+                return null;
+            }
+        }
+
+        // 1 tots, 2 id_prestec, 3 id_soci, 4 id_document; ordenats per id_prestec
+        public List<prestecsEntity> llistarPrestecs(int tipoConsulta, string valorBuscat)
+        {
+            try
+            {
+                List<prestecsEntity> llistatPrestecs = new List<prestecsEntity>();
+                int valorn = tipoConsulta == 1 ? 0 : Convert.ToInt32(valorBuscat);
+
+                var lpr = from p in dc.prestecs
+                          from d in dc.documents
+                          from s in dc.socis
+                          where p.id_document == d.id_document && p.id_soci == s.id_soci
+                          select new { p, d.titol, d.autor, d.signatura, d.isbn, d.id_format, s.nom, s.cognoms };
+                if (tipoConsulta == 2)
+                    lpr = lpr.Where(x => x.p.id_prestec == valorn);
+                if (tipoConsulta == 3)
+                    lpr = lpr.Where(x => x.p.id_soci == valorn);
+                if (tipoConsulta == 4)
+                    lpr = lpr.Where(x => x.p.id_document == valorn);
+
+                foreach (var pres in lpr.OrderBy(x => x.p.id_prestec))
+                {
+                    prestecsEntity prestecAct = new prestecsEntity();
+                    prestecAct.id_prestec = pres.p.id_prestec;
+                    prestecAct.id_document = pres.p.id_document;
+                    prestecAct.id_soci = pres.p.id_soci;
+                    prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.p.dataIniciPrestec);
+                    prestecAct.dataFiPrestec = Convert.ToDateTime(pres.p.dataFiPrestec);
+                    prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.p.dataRetornPrestec);
+                    prestecAct.numRenovacions = Convert.ToInt32(pres.p.numRenovacions);
+                    prestecAct.retornat = pres.p.retornat;
+                    prestecAct.titol = pres.titol;
+                    prestecAct.autor = pres.autor;
+                    prestecAct.signatura = pres.signatura;
+                    prestecAct.isbn = pres.isbn;
+                    prestecAct.id_format = pres.id_format;
+                    prestecAct.nom = pres.nom;
+                    prestecAct.cognoms = pres.cognoms;
+                    llistatPrestecs.Add(prestecAct);
+                }
+
+                return llistatPrestecs;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message, "Error llistar prestecs", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
         }

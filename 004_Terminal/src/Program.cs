@@ -1,0 +1,23 @@
+#region referencies
+
+using System;
+using System.Windows.Forms;
+
+#endregion
+
+namespace Terminal
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Una crida al servei que falla (error o servei aturat) es mostra i el programa continua
+            Application.ThreadException += (sender, e) =>
+                MessageBox.Show(e.Exception.Message, "IXTEVELBiblioteca", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Application.Run(new frm0Menu());
+        }
+    }
+}

@@ -1,0 +1,23 @@
+#region referencies
+
+using System;
+using System.Windows.Forms;
+
+#endregion
+
+namespace Terminal
+{
+    public partial class frm2DocumentVer : Form
+    {
+        #region Declaració de variables
+        private System.ComponentModel.IContainer components = null;
+        #endregion  Declaracio de variables
+
+        #region Metodes
+        public frm2DocumentVer()
+        {
+            InitializeComponent();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+namespace Terminal
+{
+    partial class frm5MateriaVer
+    {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(778, 457);
+            this.Name = "frm5MateriaVer";
+            this.Text = "Matèries";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
