@@ -67,7 +67,9 @@ http {
 }
 EOF
     # no DISPLAY: a MessageBox.Show of the CN classes then throws and reaches the client as a fault
-    env -u DISPLAY fastcgi-mono-server4 /applications=/:"$webroot"/ /socket=tcp:127.0.0.1:$fcgi >"$D/fastcgi.log" 2>&1 &
+    # the Catalan culture (dates as dd/MM/yyyy) also for the service's WCF threads, which Web.config's <globalization> doesn't reach
+    [ -f "$D/fastcgi.pid" ] && kill "$(cat "$D/fastcgi.pid")" "$(cat "$D/nginx.pid" 2>/dev/null)" 2>/dev/null && sleep 0.5
+    env -u DISPLAY LANG=ca_ES.UTF-8 fastcgi-mono-server4 /applications=/:"$webroot"/ /socket=tcp:127.0.0.1:$fcgi >"$D/fastcgi.log" 2>&1 &
     echo $! > "$D/fastcgi.pid"
     nginx -p "$D" -c "$D/nginx.conf" >"$D/nginx.log" 2>&1 &
     wait_for curl -sf -o /dev/null "http://127.0.0.1:$port/${4:-}" || { tail -20 "$D/fastcgi.log"; return 1; }
