@@ -67,7 +67,7 @@ namespace Website
         private void carregarGrid()
         {
             bool mostrarGrid = false;
-            gridDocuments.DataSource = null;
+            gridDocuments.DataSource = new DataTable();
             gridDocuments.DataBind();
             if (ListDocs == null) { mostrarGrid = true; }
             else if (ListDocs.Count == 0) { mostrarGrid = true; }

@@ -68,7 +68,7 @@ namespace Website
             string strDataRetorn = "";
             string estatAct = "";
             bool retornat = false;
-            gridPrestecs.DataSource = null;
+            gridPrestecs.DataSource = new DataTable();
             gridPrestecs.DataBind();
             if (ListPrestecs == null) { mostrarGrid = true; }
             if (ListPrestecs.Count == 0) { mostrarGrid = true; }
