@@ -98,7 +98,7 @@ stop_db() {
 # runner and prints "N passed, N failed"; stops what it started
 run_tests() {
     local started_db="" rc=0 total=0 failed=0
-    dotnet build "$ROOT/Biblioteca.sln" -v q -nologo || return 1
+    dotnet build "$ROOT/Biblioteca.slnx" -v q -nologo || return 1
     stop_web
     if [ ! -S "$RUN/db/mysqld.sock" ]; then start_db || return 1; started_db=1; fi
     start_web service "$ROOT/005_WcfService/src" $SERVICE_PORT Service1.svc || rc=1
@@ -125,7 +125,7 @@ case "${1:-}" in
     install)
         apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete mono-fastcgi-server4 nginx-light mariadb-server xvfb curl ;;
     build)
-        dotnet build "$ROOT/Biblioteca.sln" ;;
+        dotnet build "$ROOT/Biblioteca.slnx" ;;
     db)
         start_db ;;
     service)
