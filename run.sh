@@ -39,6 +39,12 @@ start_db() {
     echo "MariaDB on 127.0.0.1:$DB_PORT"
 }
 
+# the SQLite file of the site's membership provider (Account/Register, ChangePassword), made from its schema
+membership_db() {
+    local membres=$ROOT/006_Website/src/App_Data/membres.sqlite
+    [ -f "$membres" ] || sqlite3 "$membres" < "$ROOT/006_Website/src/App_Data/membres.sql"
+}
+
 # fastcgi-mono-server4 for a web root, behind an nginx of its own (xsp4 is broken on this Mono)
 start_web() { # name webroot port
     local name=$1 webroot=$2 port=$3 fcgi=$(( $3 + 1000 )) D=$RUN/$1
@@ -102,7 +108,7 @@ run_tests() {
     stop_web
     if [ ! -S "$RUN/db/mysqld.sock" ]; then start_db || return 1; started_db=1; fi
     start_web service "$ROOT/005_WcfService/src" $SERVICE_PORT Service1.svc || rc=1
-    start_web website "$ROOT/006_Website/src" $WEBSITE_PORT || rc=1
+    membership_db && start_web website "$ROOT/006_Website/src" $WEBSITE_PORT || rc=1
     Xvfb :99 -screen 0 1024x768x24 -nolisten tcp >"$RUN/xvfb.log" 2>&1 & local xvfb=$!
     local runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
     for proj in "$ROOT"/tests/*/*.csproj; do
@@ -123,7 +129,7 @@ run_tests() {
 
 case "${1:-}" in
     install)
-        apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete mono-fastcgi-server4 nginx-light mariadb-server xvfb curl ;;
+        apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete mono-fastcgi-server4 nginx-light mariadb-server xvfb curl sqlite3 ;;
     build)
         dotnet build "$ROOT/Biblioteca.slnx" ;;
     db)
@@ -131,7 +137,7 @@ case "${1:-}" in
     service)
         start_web service "$ROOT/005_WcfService/src" $SERVICE_PORT Service1.svc ;;
     website)
-        start_web website "$ROOT/006_Website/src" $WEBSITE_PORT ;;
+        membership_db && start_web website "$ROOT/006_Website/src" $WEBSITE_PORT ;;
     terminal)
         mono "$ROOT/004_Terminal/bin/Terminal.exe" ;;
     test)
