@@ -12,6 +12,8 @@ namespace Terminal
         [STAThread]
         static void Main()
         {
+            // Sota Mono, el context de sincronització de WinForms fa que algunes crides al servei no tornin mai
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Una crida al servei que falla (error o servei aturat) es mostra i el programa continua
