@@ -34,12 +34,13 @@ namespace Terminal
         private void frm2DocumentVer_Load(object sender, EventArgs e)
         {
             Service1Client servei = new Service1Client();
-            // Les llistes porten un primer element buit: un document pot no tenir-ne cap
+            // La matèria i el tema porten un primer element buit: un document pot no tenir-ne cap.
+            // El format i l'idioma no, perquè el web els mostra de cada document
             formats = servei.llistarFormats();
-            omplirLlista(cmbFormat, formats, new formatsEntity { id_format = "", format = "" });
+            omplirLlista(cmbFormat, formats, null);
             omplirLlista(cmbMateria, servei.llistarMateries(), new materiesEntity { id_materia = "", materia = "" });
             omplirLlista(cmbTema, servei.llistarTemes(), new temesEntity { id_tema = "", tema = "" });
-            omplirLlista(cmbIdioma, servei.llistarIdiomes(), new idiomesEntity { id_idioma = "", idioma = "" });
+            omplirLlista(cmbIdioma, servei.llistarIdiomes(), null);
             cmbCriteri.SelectedIndex = 0;
             netejarCamps();
         }
@@ -189,8 +190,8 @@ namespace Terminal
             foreach (Control c in Controls)
                 if (c is TextBox && c != txtCerca)
                     c.Text = "";
-            cmbIdioma.SelectedIndex = 0;
-            cmbFormat.SelectedIndex = 0;
+            cmbIdioma.SelectedIndex = cmbIdioma.Items.Count > 0 ? 0 : -1;
+            cmbFormat.SelectedIndex = cmbFormat.Items.Count > 0 ? 0 : -1;
             cmbMateria.SelectedIndex = 0;
             cmbTema.SelectedIndex = 0;
             nudAny.Value = 0;
@@ -205,7 +206,8 @@ namespace Terminal
         private static void omplirLlista<T>(ComboBox cmb, T[] llista, T buit)
         {
             List<T> elements = new List<T>(llista);
-            elements.Insert(0, buit);
+            if (buit != null)
+                elements.Insert(0, buit);
             cmb.DataSource = elements;
         }
         /* ****************************************************************** */

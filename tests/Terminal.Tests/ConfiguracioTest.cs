@@ -8,7 +8,7 @@ using Xunit;
 // Configuració and Ajuda, opened from the menu of an Administrador's session.
 public class ConfiguracioTest
 {
-    public ConfiguracioTest() { ConnexioTest.SenseContext(); }
+    public ConfiguracioTest() { Pantalles.SenseContext(); }
 
     [Fact]
     public void Configuracio_DesaDiesPrestec_IRebutjaUnNoNumero()
@@ -54,7 +54,7 @@ public class ConfiguracioTest
             ToolStripMenuItem ajuda = ConnexioTest.Opcio(menu, "ajudaToolStripMenuItem");
             int vegades = 0;
             List<string> missatges = Pantalles.AmbMissatges(() =>
-                vegades = ConnexioTest.AmbDialeg<frm9Ajuda>(() => { ajuda.PerformClick(); ajuda.PerformClick(); },
+                vegades = Pantalles.AmbDialeg<frm9Ajuda>(() => { ajuda.PerformClick(); ajuda.PerformClick(); },
                                                            f => Pantalles.Control<Button>(f, "btnTancar").PerformClick()));
             Assert.Equal(2, vegades);
             Assert.Empty(missatges);

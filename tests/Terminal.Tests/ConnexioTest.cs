@@ -9,39 +9,7 @@ using Xunit;
 // opens the login modally) and the dialog is filled from a timer of the modal loop.
 public class ConnexioTest
 {
-    public ConnexioTest() { SenseContext(); }
-
-    // Under Mono a blocking service call from a thread with WinForms' synchronization context
-    // sometimes never returns (its continuation waits for the same thread)
-    internal static void SenseContext()
-    {
-        WindowsFormsSynchronizationContext.AutoInstall = false;
-        System.Threading.SynchronizationContext.SetSynchronizationContext(null);
-    }
-
-    // Runs accio; each form of type T that shows is answered once by resposta. Returns how many showed.
-    internal static int AmbDialeg<T>(Action accio, Action<T> resposta) where T : Form
-    {
-        List<Form> vistos = new List<Form>();
-        Exception error = null;
-        Timer timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
-        {
-            foreach (T f in Application.OpenForms.OfType<T>().ToList())
-                if (f.Visible && !vistos.Contains(f))
-                {
-                    vistos.Add(f);
-                    // a failure here (e.g. a service fault) closes the dialog and fails the test instead of hanging it
-                    try { resposta(f); }
-                    catch (Exception ex) { error = ex; f.Close(); }
-                }
-        };
-        timer.Start();
-        try { accio(); }
-        finally { timer.Stop(); timer.Dispose(); }
-        if (error != null) throw error;
-        return vistos.Count;
-    }
+    public ConnexioTest() { Pantalles.SenseContext(); }
 
     internal static void Accepta(frm1Connexio f, string usuari, string contrasenya)
     {
@@ -53,7 +21,7 @@ public class ConnexioTest
     internal static frm0Menu Menu(string usuari, string contrasenya)
     {
         frm0Menu menu = new frm0Menu();
-        AmbDialeg<frm1Connexio>(() => menu.Show(), f => Accepta(f, usuari, contrasenya));
+        Pantalles.AmbDialeg<frm1Connexio>(() => menu.Show(), f => Accepta(f, usuari, contrasenya));
         return menu;
     }
 
@@ -88,7 +56,7 @@ public class ConnexioTest
             Assert.All(Auxiliars(menu), i => Assert.False(i.Enabled));
 
             // Connexió: the Administrador's login enables the auxiliary tables again
-            int dialegs = AmbDialeg<frm1Connexio>(() => Opcio(menu, "connexióToolStripMenuItem").PerformClick(),
+            int dialegs = Pantalles.AmbDialeg<frm1Connexio>(() => Opcio(menu, "connexióToolStripMenuItem").PerformClick(),
                                                   f => Accepta(f, "Administrador", conf.pswAdministrador));
             Assert.Equal(1, dialegs);
             Assert.Equal(1, par.usuariRol);
@@ -103,7 +71,7 @@ public class ConnexioTest
     {
         frm1Connexio frm = new frm1Connexio();
         bool etiqueta = false, obert = false;
-        AmbDialeg<frm1Connexio>(() => frm.ShowDialog(), f =>
+        Pantalles.AmbDialeg<frm1Connexio>(() => frm.ShowDialog(), f =>
         {
             Accepta(f, "Administrador", "x" + Guid.NewGuid().ToString("N").Substring(0, 8));
             etiqueta = Pantalles.Control<Label>(f, "lblError").Visible;

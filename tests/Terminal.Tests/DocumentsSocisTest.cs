@@ -18,10 +18,7 @@ public class DocumentsSocisTest : IDisposable
 
     public DocumentsSocisTest()
     {
-        // Mono's WCF client waits on a continuation posted to the WinForms context of this thread,
-        // which then never runs: without the context a call doesn't hang until its timeout
-        WindowsFormsSynchronizationContext.AutoInstall = false;
-        SynchronizationContext.SetSynchronizationContext(null);
+        Pantalles.SenseContext();
         Random r = new Random();
         servei.afegirFormat(new formatsEntity { id_format = "F" + sufix, format = "Format " + sufix });
         servei.afegirMateria(new materiesEntity { id_materia = "M" + sufix, materia = "Matèria " + sufix });

@@ -37,6 +37,38 @@ static class Pantalles
         return textos;
     }
 
+    // Under Mono a blocking service call from a thread with WinForms' synchronization context
+    // sometimes never returns (its continuation waits for the same thread)
+    public static void SenseContext()
+    {
+        WindowsFormsSynchronizationContext.AutoInstall = false;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+    }
+
+    // Runs accio; each form of type T that shows is answered once by resposta. Returns how many showed.
+    public static int AmbDialeg<T>(Action accio, Action<T> resposta) where T : Form
+    {
+        List<Form> vistos = new List<Form>();
+        Exception error = null;
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (T f in Application.OpenForms.OfType<T>().ToList())
+                if (f.Visible && !vistos.Contains(f))
+                {
+                    vistos.Add(f);
+                    // a failure here (e.g. a service fault) closes the dialog and fails the test instead of hanging it
+                    try { resposta(f); }
+                    catch (Exception ex) { error = ex; f.Close(); }
+                }
+        };
+        timer.Start();
+        try { accio(); }
+        finally { timer.Stop(); timer.Dispose(); }
+        if (error != null) throw error;
+        return vistos.Count;
+    }
+
     public static Terminal.ServiceReference1.Service1Client Servei()
     {
         return new Terminal.ServiceReference1.Service1Client();

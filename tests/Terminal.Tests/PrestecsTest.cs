@@ -20,10 +20,7 @@ public class PrestecsTest : IDisposable
 
     public PrestecsTest()
     {
-        // Sota Mono una crida síncrona al servei des d'un fil amb el context de WinForms de vegades
-        // no torna mai (la continuació s'espera al mateix fil): les pantalles es proven sense
-        SynchronizationContext.SetSynchronizationContext(null);
-        WindowsFormsSynchronizationContext.AutoInstall = false;
+        Pantalles.SenseContext();
         config = servei.buscarConfiguracio();
         servei.afegirTipusSoci(new tipusSocisEntity { id_tipusSoci = idTipus, tipusSoci = "Prova " + sufix });
     }

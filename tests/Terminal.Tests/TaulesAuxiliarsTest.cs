@@ -11,8 +11,7 @@ public class TaulesAuxiliarsTest
 {
     static readonly Random rnd = new Random();
 
-    // Blocking service calls from the forms' thread must not wait on WinForms' synchronization context
-    public TaulesAuxiliarsTest() { WindowsFormsSynchronizationContext.AutoInstall = false; }
+    public TaulesAuxiliarsTest() { Pantalles.SenseContext(); }
     static string Codi(int llargada) => new string(Enumerable.Range(0, llargada).Select(i => (char)('A' + rnd.Next(26))).ToArray());
 
     static void Clic(Form f, string boto) => Pantalles.Control<Button>(f, boto).PerformClick();
