@@ -285,6 +285,7 @@ public class NegociTest
     public void Simulawcf_arriba_a_la_base_de_dades()
     {
         simulawcfCN simula = new simulawcfCN();
+        Assert.Equal("Error", simula.validarLoginConfiguracio("", ""));
         Assert.NotNull(simula.buscarConfiguracio());
         Assert.NotNull(simula.llistarDocuments(1, ""));
     }
