@@ -139,7 +139,7 @@ case "${1:-}" in
     website)
         membership_db && start_web website "$ROOT/006_Website/src" $WEBSITE_PORT ;;
     terminal)
-        mono "$ROOT/004_Terminal/bin/Terminal.exe" ;;
+        LANG=ca_ES.UTF-8 mono "$ROOT/004_Terminal/bin/Terminal.exe" ;;
     test)
         run_tests ;;
     stop)
