@@ -117,4 +117,11 @@ public class ServeiTest
         Assert.Equal(1, config.id_config);
         Assert.False(string.IsNullOrEmpty(config.nomBiblioteca));
     }
+
+    [Fact]
+    public void Un_error_de_les_classes_CN_arriba_al_client_com_a_fault()
+    {
+        // without DISPLAY the CN classes' MessageBox.Show throws on the server
+        Assert.Throws<System.ServiceModel.FaultException<System.ServiceModel.ExceptionDetail>>(() => servei.eliminarDocument(-1));
+    }
 }
