@@ -46,7 +46,7 @@ membership_db() {
 }
 
 # fastcgi-mono-server4 for a web root, behind an nginx of its own (xsp4 is broken on this Mono)
-start_web() { # name webroot port
+start_web() { # name webroot port [page to wait for]
     local name=$1 webroot=$2 port=$3 fcgi=$(( $3 + 1000 )) D=$RUN/$1
     mkdir -p "$D/tmp"
     cat > "$D/nginx.conf" <<EOF
@@ -72,9 +72,9 @@ http {
     }
 }
 EOF
-    # no DISPLAY: a MessageBox.Show of the CN classes then throws and reaches the client as a fault
-    # the Catalan culture (dates as dd/MM/yyyy) also for the service's WCF threads, which Web.config's <globalization> doesn't reach
     [ -f "$D/fastcgi.pid" ] && kill "$(cat "$D/fastcgi.pid")" "$(cat "$D/nginx.pid" 2>/dev/null)" 2>/dev/null && sleep 0.5
+    # no DISPLAY: a MessageBox.Show of the CN classes then throws and reaches the client as a fault;
+    # the Catalan culture (dates as dd/MM/yyyy) also for the service's WCF threads, which Web.config's <globalization> doesn't reach
     env -u DISPLAY LANG=ca_ES.UTF-8 fastcgi-mono-server4 /applications=/:"$webroot"/ /socket=tcp:127.0.0.1:$fcgi >"$D/fastcgi.log" 2>&1 &
     echo $! > "$D/fastcgi.pid"
     nginx -p "$D" -c "$D/nginx.conf" >"$D/nginx.log" 2>&1 &
