@@ -64,16 +64,7 @@ namespace Negoci
                 if (pres == null)
                     return null;
 
-                prestecsEntity prestecAct = new prestecsEntity();
-                prestecAct.id_prestec = pres.id_prestec;
-                prestecAct.id_document = pres.id_document;
-                prestecAct.id_soci = pres.id_soci;
-                prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.dataIniciPrestec);
-                prestecAct.dataFiPrestec = Convert.ToDateTime(pres.dataFiPrestec);
-                prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.dataRetornPrestec);
-                prestecAct.numRenovacions = Convert.ToInt32(pres.numRenovacions);
-                prestecAct.retornat = pres.retornat;
-                return prestecAct;
+                return copiarPrestec(pres);
             }
             catch (Exception e)
             {
@@ -252,15 +243,7 @@ namespace Negoci
 
                 foreach (var pres in lpr.OrderBy(x => x.p.id_prestec))
                 {
-                    prestecsEntity prestecAct = new prestecsEntity();
-                    prestecAct.id_prestec = pres.p.id_prestec;
-                    prestecAct.id_document = pres.p.id_document;
-                    prestecAct.id_soci = pres.p.id_soci;
-                    prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.p.dataIniciPrestec);
-                    prestecAct.dataFiPrestec = Convert.ToDateTime(pres.p.dataFiPrestec);
-                    prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.p.dataRetornPrestec);
-                    prestecAct.numRenovacions = Convert.ToInt32(pres.p.numRenovacions);
-                    prestecAct.retornat = pres.p.retornat;
+                    prestecsEntity prestecAct = copiarPrestec(pres.p);
                     prestecAct.titol = pres.titol;
                     prestecAct.autor = pres.autor;
                     prestecAct.signatura = pres.signatura;
@@ -318,6 +301,21 @@ namespace Negoci
             {
                 MessageBox.Show(e.Message, "Error renovacio préstec web", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        // les columnes del préstec en una entitat nova
+        private prestecsEntity copiarPrestec(prestecs pres)
+        {
+            prestecsEntity prestecAct = new prestecsEntity();
+            prestecAct.id_prestec = pres.id_prestec;
+            prestecAct.id_document = pres.id_document;
+            prestecAct.id_soci = pres.id_soci;
+            prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.dataIniciPrestec);
+            prestecAct.dataFiPrestec = Convert.ToDateTime(pres.dataFiPrestec);
+            prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.dataRetornPrestec);
+            prestecAct.numRenovacions = Convert.ToInt32(pres.numRenovacions);
+            prestecAct.retornat = pres.retornat;
+            return prestecAct;
         }
 
         private bool isDateNull(DateTime data)
