@@ -75,6 +75,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error modificant configuració", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -148,6 +149,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error inicialitzant configuració", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 

@@ -139,6 +139,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -188,6 +189,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -211,6 +213,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
 
                 MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -435,6 +438,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error canviar unitats document", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 

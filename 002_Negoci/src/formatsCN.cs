@@ -89,6 +89,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
 
                 MessageBox.Show(e.Message, "Error afegint format", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -115,6 +116,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error modificant format", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -138,6 +140,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
 
                 MessageBox.Show(e.Message, "Error eliminant format", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

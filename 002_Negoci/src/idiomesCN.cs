@@ -9,7 +9,8 @@ namespace Negoci
 {
     /// <summary>
     /// Each instance keeps its own LINQ to SQL context, so entities loaded here stay tracked by it
-    /// and every SubmitChanges call saves whatever that context is tracking.
+    /// and every SubmitChanges call saves whatever that context is tracking. A failed save
+    /// replaces the context, so the failed change is not sent again.
     /// </summary>
     public class idiomesCN
     {
@@ -117,6 +118,7 @@ namespace Negoci
             }
             catch (Exception er)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(er.Message, "Error afegint idioma", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -142,6 +144,7 @@ namespace Negoci
             }
             catch (Exception er)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(er.Message, "Error modificant idioma", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -167,6 +170,7 @@ namespace Negoci
             }
             catch (Exception er)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(er.Message, "Error eliminant idioma", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace Negoci
 {
     /// <summary>
-    /// Holds one data context for the life of the object, so entities loaded here stay tracked
-    /// until it is dropped.
+    /// Holds one data context, so entities loaded here stay tracked until it is dropped. A failed
+    /// save drops it for a new one, so the failed change is not sent again.
     /// </summary>
     public class materiesCN
     {
@@ -93,6 +93,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
+                dc = new AccesDB.DataClassesBibliotecaDataContext();
                 MessageBox.Show(ex.Message, "Error afegint materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -115,6 +116,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
+                dc = new AccesDB.DataClassesBibliotecaDataContext();
                 MessageBox.Show(ex.Message, "Error modificant materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -135,6 +137,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
+                dc = new AccesDB.DataClassesBibliotecaDataContext();
                 MessageBox.Show(ex.Message, "Error eliminant materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }

@@ -87,12 +87,11 @@ namespace Negoci
                 pres.retornat = prestecAct.retornat;                
 
                 dc.prestecs.InsertOnSubmit(pres);
-                // On failure the row stays queued in the shared context and is sent again on the
-                // next SubmitChanges.
                 dc.SubmitChanges();
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error afegir préstec", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -121,6 +120,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error modificar préstec", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -136,6 +136,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error eliminar préstec", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -299,6 +300,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error renovacio préstec web", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -54,6 +54,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error afegir soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -70,6 +71,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error modificar soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -87,6 +89,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error modificar soci web", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -102,6 +105,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error eliminar soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -198,6 +202,7 @@ namespace Negoci
             }
             catch (Exception e)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(e.Message, "Error canviar contrasenya soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

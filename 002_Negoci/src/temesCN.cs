@@ -87,6 +87,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
+                dc = new AccesDB.DataClassesBibliotecaDataContext();
                 MessageBox.Show(ex.Message, "Error afegint tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -108,6 +109,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
+                dc = new AccesDB.DataClassesBibliotecaDataContext();
                 MessageBox.Show(ex.Message, "Error modificant tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -128,6 +130,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
+                dc = new AccesDB.DataClassesBibliotecaDataContext();
                 MessageBox.Show(ex.Message, "Error eliminant tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }

@@ -106,6 +106,7 @@ namespace Negoci
             }
             catch (Exception er)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(er.Message, "Error afegint tipus soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -131,6 +132,7 @@ namespace Negoci
             }
             catch (Exception er)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(er.Message, "Error modificant tipus soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -157,6 +159,7 @@ namespace Negoci
             }
             catch (Exception er)
             {
+                dc = new DataClassesBibliotecaDataContext();
                 MessageBox.Show(er.Message, "Error eliminant tipus soci", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

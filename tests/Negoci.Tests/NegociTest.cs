@@ -246,6 +246,57 @@ public class NegociTest
         Assert.False(f.existeixFormat(u) || m.existeixMateria(u) || t.existeixTema(u) || i.existeixIdioma(u.Substring(0, 3)) || ts.existeixTipusSoci(tipus));
     }
 
+    // A rejected insert or delete (MessageBox.Show throws here) must not stay queued in the CN's
+    // context: the next change on the same instance is saved.
+    [Fact]
+    public void Un_canvi_rebutjat_no_bloqueja_els_seguents()
+    {
+        string u = Unic(8);
+        documentsEntity doc = NouDocument(u);
+        socisEntity soci = NouSoci(u);
+        formatsCN f = new formatsCN(); materiesCN m = new materiesCN(); temesCN t = new temesCN();
+        idiomesCN i = new idiomesCN(); tipusSocisCN ts = new tipusSocisCN(); documentCN d = new documentCN(); prestecsCN p = new prestecsCN();
+        try
+        {
+            // the format is still used by the document
+            Assert.NotNull(Record.Exception(() => f.eliminarFormat("F" + u)));
+            Assert.NotNull(Record.Exception(() => f.afegirFormat(new formatsEntity { id_format = "F" + u, format = "x" })));
+            Assert.NotNull(Record.Exception(() => m.afegirMateria(new materiesEntity { id_materia = "M" + u, materia = "x" })));
+            Assert.NotNull(Record.Exception(() => t.afegirTema(new temesEntity { id_tema = "T" + u, tema = "x" })));
+            Assert.NotNull(Record.Exception(() => i.afegirIdioma(new idiomesEntity { id_idioma = u.Substring(0, 3), idioma = "x" })));
+            Assert.NotNull(Record.Exception(() => ts.afegirTipusSoci(new tipusSocisEntity { id_tipusSoci = soci.id_tipusSoci, tipusSoci = "x" })));
+            Assert.NotNull(Record.Exception(() => p.afegirPrestec(new prestecsEntity { id_document = doc.id_document, id_soci = -1,
+                dataIniciPrestec = new DateTime(2016, 1, 1), dataFiPrestec = new DateTime(2016, 1, 31) })));
+            Assert.NotNull(Record.Exception(() => d.afegirDocument(new documentsEntity { titol = null, id_format = "F" + u })));
+
+            f.modificarFormat(new formatsEntity { id_format = "F" + u, format = "b" });
+            m.modificarMateria(new materiesEntity { id_materia = "M" + u, materia = "b" });
+            t.modificarTema(new temesEntity { id_tema = "T" + u, tema = "b" });
+            i.modificarIdioma(new idiomesEntity { id_idioma = u.Substring(0, 3), idioma = "b" });
+            ts.modificarTipusSoci(new tipusSocisEntity { id_tipusSoci = soci.id_tipusSoci, tipusSoci = "b" });
+            doc.titol = "b";
+            d.modificarDocument(doc);
+            Assert.Equal(new[] { "b", "b", "b", "b", "b", "b" }, new[] { new formatsCN().buscarFormat("F" + u).format, new materiesCN().buscarMateria("M" + u).materia,
+                new temesCN().buscarTema("T" + u).tema, new idiomesCN().buscarIdioma(u.Substring(0, 3)).idioma,
+                new tipusSocisCN().buscarTipusSoci(soci.id_tipusSoci).tipusSoci, new documentCN().buscarDocument(doc.id_document).titol });
+
+            p.afegirPrestec(new prestecsEntity { id_document = doc.id_document, id_soci = soci.id_soci,
+                dataIniciPrestec = new DateTime(2016, 1, 1), dataFiPrestec = new DateTime(2016, 1, 31) });
+            prestecsEntity prestec = new prestecsCN().buscarPrestecIdDocument(doc.id_document);
+            Assert.NotNull(prestec);
+            // the document has a loan
+            Assert.NotNull(Record.Exception(() => d.eliminarDocument(doc.id_document)));
+            d.canviarUnitatsDocument(doc.id_document, 1);
+            Assert.Equal(1, new documentCN().buscarDocument(doc.id_document).numUnitatsDisponibles);
+            new prestecsCN().eliminarPrestec(prestec.id_prestec);
+        }
+        finally
+        {
+            EsborrarSoci(soci);
+            EsborrarDocument(doc, u);
+        }
+    }
+
     [Fact]
     public void Configuracio_primer_login_crea_la_fila_i_valida_els_dos_usuaris()
     {
