@@ -33,10 +33,13 @@ namespace Terminal
             this.WindowState = FormWindowState.Maximized;
             lblUsuariLogin.Visible = false;
             // A role of 0 after the dialog means the user was not validated, and the main form is
-            // disposed.
+            // disposed once Load has returned (without the exit question of FormClosing).
             loginInicial();
             if (usuariRol == 0)
-                this.Dispose();
+            {
+                this.BeginInvoke(new MethodInvoker(this.Dispose));
+                return;
+            }
             // Every open-window flag starts at 0 so that windowActiva treats all screens as closed
             // after login.
             inicialitzarGblparametres();

@@ -67,6 +67,17 @@ public class ConnexioTest
     }
 
     [Fact]
+    public void SenseLogin_AvisaIElMenuEsTancaSenseError()
+    {
+        frm0Menu menu = new frm0Menu();
+        List<string> missatges = Pantalles.AmbMissatges(() => Pantalles.AmbDialeg<frm1Connexio>(() => menu.Show(),
+                                     f => Pantalles.Control<Button>(f, "btnCancelar").PerformClick()));
+        Application.DoEvents();
+        Assert.Contains(missatges, m => m.Contains("Usuari no validat"));
+        Assert.True(menu.IsDisposed);
+    }
+
+    [Fact]
     public void ContrasenyaErronia_MostraEtiqueta_ICancelar_DeixaRol0()
     {
         frm1Connexio frm = new frm1Connexio();
