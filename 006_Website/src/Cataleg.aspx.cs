@@ -20,7 +20,7 @@ namespace Website
             string cami = "";
             cami = (string)Session["url"];
 
-            pageIndexAnt = (int)Session["pageIndex"];
+            pageIndexAnt = (Session["pageIndex"] as int?) ?? 0;
 
             txtCercar.Focus();            
             if (!this.Page.IsPostBack)
@@ -39,6 +39,9 @@ namespace Website
         protected void btnCercar_Click(object sender, EventArgs e)
         {
             Session["txtCercar"] = "";
+            // a new search opens at its first page
+            pageIndexAnt = 0;
+            gridDocuments.PageIndex = 0;
             cercarDadesGrid();
             carregarGrid();
         }
@@ -78,7 +81,7 @@ namespace Website
             else
             {
                 Session["txtCercar"] = txtCercar.Text;
-                Session["pageIndex"] = 0;
+                Session["pageIndex"] = pageIndexAnt;
                 //construir i omplir el datatable per presentar al grid
                 DataTable dx = new DataTable();
                 dx.Columns.Add("Id", typeof(string));

@@ -32,7 +32,7 @@ namespace Website
             if (!this.Page.IsPostBack) {
                 if (cami == "Renovacio")
                 {                    
-                    pageIndexAnt = (int)Session["pageIndexHistorial"];
+                    pageIndexAnt = (Session["pageIndexHistorial"] as int?) ?? 0;
                     cercarDadesGrid();
                     carregarGrid();
                 }
@@ -78,7 +78,7 @@ namespace Website
             }
             else
             {
-                Session["pageIndexHistorial"] = 0;
+                Session["pageIndexHistorial"] = pageIndexAnt;
                 //construir i omplir el datatable per presentar al grid
                 DataTable dx = new DataTable();
                 dx.Columns.Add("id_prestec", typeof(string));
@@ -139,6 +139,7 @@ namespace Website
 
         protected void gridPrestecs_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
+            if (sociAct == null) return;
             //constrir el grid
             cercarDadesGrid();
             carregarGrid();

@@ -17,6 +17,7 @@ namespace Website
         }
         protected void Button1_Click(object sender, EventArgs e)
         {
+            if (sociAct == null || !Page.IsValid) return;
             if (sociAct.contrasenya != CurrentPassword.Text)
             {
                 FailureText.Text = "Contrasenya actual incorrecta";

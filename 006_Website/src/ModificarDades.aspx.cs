@@ -36,19 +36,22 @@ namespace Website
             
             bool dadessoci = false;
             litMissatge.Text = "";
+            if (sociAct == null) return;
             if (txtEmail.Text != sociAct.email)
             {
-                if (clientWCF.existeixEmailSoci(sociAct.id_soci, txtEmail.Text))
+                if (clientWCF.existeixEmailSoci(sociAct.id_soci, txtEmail.Text.Trim()))
                 {
                     litMissatge.Text = "Email existent. No es modifiquen les dades";
+                    btnacceptar.Enabled = true;
                     return;
                 }
                 if (!String.IsNullOrEmpty(txtEmail.Text))
                 {
                     txtEmail.Text = txtEmail.Text.Trim();
-                    if ((txtEmail.Text.IndexOf("@") < 1) || (txtEmail.Text.IndexOf(".") < 3) || (txtEmail.Text.Length < 5))
+                    if ((txtEmail.Text.IndexOf("@") < 1) || (txtEmail.Text.LastIndexOf(".") < 3) || (txtEmail.Text.Length < 5))
                     {
                         litMissatge.Text = "Email amb format incorrecte. No es modifiquen les dades";
+                        btnacceptar.Enabled = true;
                         return;
                     }
                 }

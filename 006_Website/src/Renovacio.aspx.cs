@@ -35,6 +35,11 @@ namespace Website
 
             configuracioAct = clientWCF.buscarConfiguracio();
             prestecAct = clientWCF.buscarPrestec(this.id_prestecAct);
+            if (prestecAct == null)
+            {
+                Renovar.Enabled = false;
+                return;
+            }
             documentAct = clientWCF.buscarDocument(prestecAct.id_document);
             if (documentAct != null)
             {
@@ -77,6 +82,8 @@ namespace Website
 
         protected void Renovar_Click(object sender, EventArgs e)
         {
+            // the button is disabled, but a resubmitted post still comes here
+            if (prestecAct == null || prestecAct.retornat || prestecAct.numRenovacions >= 2) return;
             //calcular la nova data de fi de prestec
             string dataFiPrestecNw = "";
             DateTime dataFiPrestecAct = new DateTime();

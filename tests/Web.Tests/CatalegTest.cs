@@ -143,7 +143,9 @@ public class CatalegTest : IDisposable
     [Fact]
     public void CercaSenseResultatsMostraElText()
     {
-        Navegador n = Cataleg();
+        // opened from a link, without the start page
+        Navegador n = new Navegador();
+        n.Get("Cataleg.aspx");
         string html = Cerca(n, "Cap " + sufix);
         Assert.Equal(0, Files(html));
         Assert.Contains("No hi han documents que compleixin les condicions de cerca", html);

@@ -137,9 +137,11 @@ public class CompteTest : IDisposable
         Assert.Contains("actiu, a retornar fins el " + obert.dataFiPrestec.ToString("dd/MM/yyyy"), n.Html);
         Assert.Contains(">retornat<", n.Html);
 
-        // a returned loan can't be renewed
+        // a returned loan can't be renewed, even by posting the button
         ObreRenovacio(n, soci, retornat);
         Assert.False(RenovarActiu(n));
+        n.Clica(Main + "Renovar", "Renovar");
+        Assert.Equal(0, client.buscarPrestec(retornat.id_prestec).numRenovacions);
 
         ObreRenovacio(n, soci, obert);
         Assert.True(RenovarActiu(n));
@@ -161,7 +163,22 @@ public class CompteTest : IDisposable
         ObreRenovacio(n, soci, p);
         Assert.Contains("No es podem fer més de 2 renovacions del document", n.Html);
         Assert.False(RenovarActiu(n));
-        Assert.Equal(p.dataFiPrestec, client.buscarPrestec(p.id_prestec).dataFiPrestec);
+        n.Clica(Main + "Renovar", "Renovar");
+        prestecsEntity desat = client.buscarPrestec(p.id_prestec);
+        Assert.Equal(new object[] { 2, p.dataFiPrestec }, new object[] { desat.numRenovacions, desat.dataFiPrestec });
+    }
+
+    // the renewal page with no loan chosen in the session (it expired there), then Tornar
+    [Fact]
+    public void RenovacioSensePrestecTornaALEspaiPersonal()
+    {
+        socisEntity soci = NouSoci();
+        Navegador n = Entra(soci, "clau" + sufix);
+        n.Get("Renovacio.aspx");
+        Assert.False(RenovarActiu(n));
+        n.Clica(Main + "Tornar", "Tornar");
+        Assert.EndsWith("/EspaiPersonal.aspx", n.Url);
+        Assert.Contains("Núm. soci: " + soci.id_soci, n.Html);
     }
 
     [Fact]
@@ -213,7 +230,8 @@ public class CompteTest : IDisposable
         const string Registre = Main + "RegisterUser$ctl02$", Canvi = Main + "ChangeUserPassword$ChangePasswordContainerID$";
         string usuari = "usuari" + sufix;
         Navegador n = new Navegador();
-        n.Get("Account/Register.aspx");
+        // a return address outside the site is not followed
+        n.Get("Account/Register.aspx?ReturnUrl=" + Uri.EscapeDataString(Web.Servei));
         string boto = Regex.Match(n.Html, "name=\"([^\"]*StepNextButtonButton)\"").Groups[1].Value;
         n.Clica(boto, "Crear el compte", new Dictionary<string, string>
         {

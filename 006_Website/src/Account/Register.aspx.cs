@@ -18,7 +18,9 @@ namespace Website.Account
             FormsAuthentication.SetAuthCookie(RegisterUser.UserName, false /* createPersistentCookie */);
 
             string continueUrl = RegisterUser.ContinueDestinationPageUrl;
-            if (String.IsNullOrEmpty(continueUrl))
+            // only a path of this site: an address with a scheme or a host (//, /\) goes to the start
+            if (String.IsNullOrEmpty(continueUrl) || !(continueUrl.StartsWith("~/") ||
+                continueUrl.StartsWith("/") && !continueUrl.StartsWith("//") && !continueUrl.StartsWith("/\\")))
             {
                 continueUrl = "~/";
             }
