@@ -2,7 +2,7 @@
 # Starts and stops the parts of the library on this machine (see README.md):
 #   ./run.sh install    Debian packages (as root)
 #   ./run.sh build      dotnet build of the solution
-#   ./run.sh db         MariaDB on 127.0.0.1:3306 with the schema of 001_AccesDB/biblioteca.sql
+#   ./run.sh db         MariaDB on 127.0.0.1:3306 with the schema of AccesDB/biblioteca.sql
 #   ./run.sh service    the WCF service at http://127.0.0.1:8081/Service1.svc
 #   ./run.sh website    the members' site at http://127.0.0.1:8082/
 #   ./run.sh terminal   the librarians' program (needs DISPLAY)
@@ -33,7 +33,7 @@ start_db() {
         --bind-address=127.0.0.1 --port=$DB_PORT --character-set-server=utf8mb4 --log-error="$D/err.log" &
     wait_for mariadb-admin --socket="$D/mysqld.sock" ping || return 1
     if [ -n "${fresh:-}" ]; then
-        mariadb --socket="$D/mysqld.sock" < "$ROOT/001_AccesDB/biblioteca.sql" || return 1
+        mariadb --socket="$D/mysqld.sock" < "$ROOT/AccesDB/biblioteca.sql" || return 1
         mariadb --socket="$D/mysqld.sock" -e "CREATE USER 'biblioteca'@'127.0.0.1' IDENTIFIED BY 'biblioteca'; GRANT ALL ON biblioteca.* TO 'biblioteca'@'127.0.0.1';" || return 1
     fi
     echo "MariaDB on 127.0.0.1:$DB_PORT"
@@ -41,8 +41,8 @@ start_db() {
 
 # the SQLite file of the site's membership provider (Account/Register, ChangePassword), made from its schema
 membership_db() {
-    local membres=$ROOT/006_Website/src/App_Data/membres.sqlite
-    [ -f "$membres" ] || sqlite3 "$membres" < "$ROOT/006_Website/src/App_Data/membres.sql"
+    local membres=$ROOT/Website/src/App_Data/membres.sqlite
+    [ -f "$membres" ] || sqlite3 "$membres" < "$ROOT/Website/src/App_Data/membres.sql"
 }
 
 # fastcgi-mono-server4 for a web root, behind an nginx of its own (xsp4 is broken on this Mono)
@@ -107,8 +107,8 @@ run_tests() {
     dotnet build "$ROOT/Biblioteca.slnx" -v q -nologo || return 1
     stop_web
     if [ ! -S "$RUN/db/mysqld.sock" ]; then start_db || return 1; started_db=1; fi
-    start_web service "$ROOT/005_WcfService/src" $SERVICE_PORT Service1.svc || rc=1
-    membership_db && start_web website "$ROOT/006_Website/src" $WEBSITE_PORT || rc=1
+    start_web service "$ROOT/WcfService/src" $SERVICE_PORT Service1.svc || rc=1
+    membership_db && start_web website "$ROOT/Website/src" $WEBSITE_PORT || rc=1
     Xvfb :99 -screen 0 1024x768x24 -nolisten tcp >"$RUN/xvfb.log" 2>&1 & local xvfb=$!
     local runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
     for proj in "$ROOT"/tests/*/*.csproj; do
@@ -135,11 +135,11 @@ case "${1:-}" in
     db)
         start_db ;;
     service)
-        start_web service "$ROOT/005_WcfService/src" $SERVICE_PORT Service1.svc ;;
+        start_web service "$ROOT/WcfService/src" $SERVICE_PORT Service1.svc ;;
     website)
-        membership_db && start_web website "$ROOT/006_Website/src" $WEBSITE_PORT ;;
+        membership_db && start_web website "$ROOT/Website/src" $WEBSITE_PORT ;;
     terminal)
-        LANG=ca_ES.UTF-8 mono "$ROOT/004_Terminal/bin/Terminal.exe" ;;
+        LANG=ca_ES.UTF-8 mono "$ROOT/Terminal/bin/Terminal.exe" ;;
     test)
         run_tests ;;
     stop)

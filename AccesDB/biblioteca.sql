@@ -1,5 +1,5 @@
 -- Schema of the biblioteca database (the tables of DataClassesBiblioteca) for MariaDB,
--- which stands in for SQL Server here. Load it with: mariadb < 001_AccesDB/biblioteca.sql
+-- which stands in for SQL Server here. Load it with: mariadb < AccesDB/biblioteca.sql
 SET NAMES utf8mb4 COLLATE utf8mb4_uca1400_as_ci;
 CREATE DATABASE IF NOT EXISTS biblioteca CHARACTER SET utf8mb4 COLLATE utf8mb4_uca1400_as_ci;
 USE biblioteca;
