@@ -87,7 +87,7 @@ namespace Negoci
             {
 
                 iniConfiguracio();
-                string iLogin = "Error";
+                string login = "Error";
 
                 var q = (from d in dc.configuracio
                          where d.id_config.Equals(1)
@@ -96,19 +96,19 @@ namespace Negoci
                 {
                     if (contrasenya.Trim() == q.pswAdministrador.Trim())
                     {
-                        iLogin = usuari;
+                        login = usuari;
                     }
                 }
                 if (usuari == "Usuari")
                 {
                     if (contrasenya.Trim() == q.pswUsuari.Trim())
                     {
-                        iLogin = usuari;
+                        login = usuari;
                     }
                 }
   
 
-                return iLogin;
+                return login;
 
             }
             catch (Exception e)

@@ -22,12 +22,12 @@ namespace Negoci
         {
             try
             {
-                var fx = from d in dc.materies
+                var q = from d in dc.materies
                          where d.id_materia.Equals(id_materia)
                          select d;
 
                 // Count() runs a COUNT query on the server, so no rows are loaded.
-                if (fx.Count() == 0)
+                if (q.Count() == 0)
                 {
                     return false;
                 }
@@ -38,7 +38,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Error comprovant existencia materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error comprovant existencia materia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -54,12 +54,12 @@ namespace Negoci
             {
                 if (id_materia != null)
                 {
-                    var fx = dc.materies.Where(d => d.id_materia.Equals(id_materia)).Single();
+                    var q = dc.materies.Where(d => d.id_materia.Equals(id_materia)).Single();
                     
                     NegociEntitats.materiesEntity materiaAct = new NegociEntitats.materiesEntity()
                     {
-                        id_materia = fx.id_materia,
-                        materia = fx.materia,
+                        id_materia = q.id_materia,
+                        materia = q.materia,
                     };
                     return materiaAct;
                 }
@@ -70,7 +70,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Error Buscar Materies", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error Buscar Materies", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
         }
@@ -94,7 +94,7 @@ namespace Negoci
             catch (Exception ex)
             {
                 dc = new AccesDB.DataClassesBibliotecaDataContext();
-                MessageBox.Show(ex.Message, "Error afegint materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error afegint materia", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -117,7 +117,7 @@ namespace Negoci
             catch (Exception ex)
             {
                 dc = new AccesDB.DataClassesBibliotecaDataContext();
-                MessageBox.Show(ex.Message, "Error modificant materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error modificant materia", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -138,7 +138,7 @@ namespace Negoci
             catch (Exception ex)
             {
                 dc = new AccesDB.DataClassesBibliotecaDataContext();
-                MessageBox.Show(ex.Message, "Error eliminant materia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error eliminant materia", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -151,11 +151,11 @@ namespace Negoci
             {
                 List<NegociEntitats.materiesEntity> llista = new List<NegociEntitats.materiesEntity>();
                 // The always-true filter selects every row; no ordering is applied.
-                var fx = from d in dc.materies
+                var q = from d in dc.materies
                          where true == true
                          select d;
 
-                foreach (AccesDB.materies fila in fx)
+                foreach (AccesDB.materies fila in q)
                 {
                     NegociEntitats.materiesEntity materiaAct = new NegociEntitats.materiesEntity();
                     materiaAct.id_materia = fila.id_materia;
@@ -166,7 +166,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Error List Materies", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error List Materies", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
         }

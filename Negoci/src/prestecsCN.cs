@@ -33,15 +33,15 @@ namespace Negoci
                 if (pres != null)
                 {
                     prestecAct.id_prestec = pres.id_prestec;
-                    prestecAct.id_document = (int)pres.id_document;
-                    prestecAct.id_soci = (int)pres.id_soci;
-                    prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.dataIniciPrestec);
+                    prestecAct.id_document = pres.id_document;
+                    prestecAct.id_soci = pres.id_soci;
+                    prestecAct.dataIniciPrestec = pres.dataIniciPrestec;
                     prestecAct.dataFiPrestec = Convert.ToDateTime(pres.dataFiPrestec);
                     // Convert.ToDateTime of a null column gives DateTime.MinValue, so an
                     // unreturned loan reads back with 01/01/0001, which isDateNull recognises.
                     prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.dataRetornPrestec);
                     prestecAct.numRenovacions = Convert.ToInt32(pres.numRenovacions);
-                    prestecAct.retornat = (bool)pres.retornat;
+                    prestecAct.retornat = pres.retornat;
 
                     return prestecAct;
                 }
@@ -197,7 +197,7 @@ namespace Negoci
                     prestecAct.id_prestec = pres.id_prestec;
                     prestecAct.id_document = pres.id_document;
                     prestecAct.id_soci = pres.id_soci;
-                    prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.dataIniciPrestec);
+                    prestecAct.dataIniciPrestec = pres.dataIniciPrestec;
                     prestecAct.dataFiPrestec = Convert.ToDateTime(pres.dataFiPrestec);
                     prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.dataRetornPrestec);
                     prestecAct.numRenovacions = Convert.ToInt32(pres.numRenovacions);
@@ -312,7 +312,7 @@ namespace Negoci
             prestecAct.id_prestec = pres.id_prestec;
             prestecAct.id_document = pres.id_document;
             prestecAct.id_soci = pres.id_soci;
-            prestecAct.dataIniciPrestec = Convert.ToDateTime(pres.dataIniciPrestec);
+            prestecAct.dataIniciPrestec = pres.dataIniciPrestec;
             prestecAct.dataFiPrestec = Convert.ToDateTime(pres.dataFiPrestec);
             prestecAct.dataRetornPrestec = Convert.ToDateTime(pres.dataRetornPrestec);
             prestecAct.numRenovacions = Convert.ToInt32(pres.numRenovacions);

@@ -181,7 +181,7 @@ namespace Negoci
         }
 
         /// <summary>
-        /// The end date travels as a string both ways, so its format is the one socisCN's sibling
+        /// The end date travels as a string both ways, so its format is the one
         /// prestecsCN parses and writes back.
         /// </summary>
         public String calcularRenovacioPrestec(String dataFiPrestec, int diesPrestec)
@@ -203,7 +203,7 @@ namespace Negoci
         public List<NegociEntitats.prestecsEntity> llistarPrestecsIdSoci(int id_soci)
         {
             prestecsCN d = new prestecsCN();
-            return d.llistarPrestecsIdSoci(id_soci); ;
+            return d.llistarPrestecsIdSoci(id_soci);
         }
 
         public List<NegociEntitats.prestecsEntity> llistarPrestecs(int tipoConsulta, String valorBuscat)
@@ -218,7 +218,7 @@ namespace Negoci
         public int buscarPrestecsActiusIdSoci(int id_soci)
         {
             prestecsCN d = new prestecsCN();
-            return d.buscarPrestecsActiusIdSoci(id_soci); ;
+            return d.buscarPrestecsActiusIdSoci(id_soci);
         }
 
         #endregion

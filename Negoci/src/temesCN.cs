@@ -21,11 +21,11 @@ namespace Negoci
         {
             try
             {
-                var fx = from d in dc.temes
+                var q = from d in dc.temes
                          where d.id_tema.Equals(id_tema)
                          select d;
 
-                if (fx.Count() == 0)
+                if (q.Count() == 0)
                 {
                     return false;
                 }
@@ -36,7 +36,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Error comprovant existencia tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error comprovant existencia tema", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -52,12 +52,12 @@ namespace Negoci
             {
                 if (id_tema != null)
                 {
-                    var fx = dc.temes.Where(d => d.id_tema.Equals(id_tema)).Single();
+                    var q = dc.temes.Where(d => d.id_tema.Equals(id_tema)).Single();
                     
                     NegociEntitats.temesEntity temaAct = new NegociEntitats.temesEntity()
                     {
-                        id_tema = fx.id_tema,
-                        tema = fx.tema,
+                        id_tema = q.id_tema,
+                        tema = q.tema,
                     };
                     return temaAct;
                 }
@@ -68,7 +68,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Error Buscar Temes", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error Buscar Temes", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
         }
@@ -88,7 +88,7 @@ namespace Negoci
             catch (Exception ex)
             {
                 dc = new AccesDB.DataClassesBibliotecaDataContext();
-                MessageBox.Show(ex.Message, "Error afegint tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error afegint tema", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -110,7 +110,7 @@ namespace Negoci
             catch (Exception ex)
             {
                 dc = new AccesDB.DataClassesBibliotecaDataContext();
-                MessageBox.Show(ex.Message, "Error modificant tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error modificant tema", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Negoci
             catch (Exception ex)
             {
                 dc = new AccesDB.DataClassesBibliotecaDataContext();
-                MessageBox.Show(ex.Message, "Error eliminant tema", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error eliminant tema", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -144,11 +144,11 @@ namespace Negoci
             try
             {
                 List<NegociEntitats.temesEntity> llista = new List<NegociEntitats.temesEntity>();
-                var fx = from d in dc.temes
+                var q = from d in dc.temes
                          where true == true
                          select d;
 
-                foreach (AccesDB.temes fila in fx)
+                foreach (AccesDB.temes fila in q)
                 {
                     NegociEntitats.temesEntity temaAct = new NegociEntitats.temesEntity();
                     temaAct.id_tema = fila.id_tema;
@@ -159,7 +159,7 @@ namespace Negoci
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Error Llistar Temes", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "Error Llistar Temes", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
         }
