@@ -2,13 +2,13 @@ namespace NegociEntitats
 {
     // Entitat de la taula de configuració
     // on s'apliquen els atributs i les propietats
+    /// <summary>
+    /// One instance holds the library-wide settings; id_config identifies its row.
+    /// </summary>
     public class configuracioEntity
     {
         // atributs de la taula
         private int _id_config;
-        /// <summary>
-        /// One instance holds the library-wide settings; id_config identifies its row.
-        /// </summary>
         private string _nomBiblioteca;
         private string _adrecaBiblioteca;
         private string _cpBiblioteca;

@@ -5,14 +5,14 @@ namespace NegociEntitats
 {
     // Entitat de la taula de documents
     // on s'apliquen els atributs i les propietats
+    /// <summary>
+    /// Default-constructed, every string field is null, every int is 0 and every bool is false;
+    /// nothing here sets a default or checks a value.
+    /// </summary>
     public class documentsEntity
     {
         // atributs de la taula
         private int _id_document;
-        /// <summary>
-        /// Default-constructed, every string field is null, every int is 0 and every bool is false;
-        /// nothing here sets a default or checks a value.
-        /// </summary>
         private string _titol;
         private string _subtitol;
         private string _signatura;

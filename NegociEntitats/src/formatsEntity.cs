@@ -5,11 +5,11 @@ namespace NegociEntitats
     public class formatsEntity
     {
         // atributs de la taula
-        private string _id_format;
         /// <summary>
         /// The key is a string, matching the string id_format in documentsEntity and
         /// prestecsEntity.
         /// </summary>
+        private string _id_format;
         private string _format;
         // creem les propietats per poder definir l'estat 
         // per cada un dela atributs

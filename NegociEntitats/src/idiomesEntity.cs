@@ -5,10 +5,10 @@ namespace NegociEntitats
     public class idiomesEntity
     {
         // atributs de la taula
-        private string _id_idioma;
         /// <summary>
-        /// The key is a string; documentsEntity.idioma holds the language text, not this id.
+        /// The key is a string; documentsEntity.idioma holds this id.
         /// </summary>
+        private string _id_idioma;
         private string _idioma;
         // creem les propietats per poder definir l'estat 
         // per cada un dela atributs

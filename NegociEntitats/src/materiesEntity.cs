@@ -5,10 +5,10 @@ namespace NegociEntitats
     public class materiesEntity
     {
         // atributs de la taula
-        private string _id_materia;
         /// <summary>
         /// The key is a string, matching the string id_materia in documentsEntity.
         /// </summary>
+        private string _id_materia;
         private string _materia;
         // creem les propietats per poder definir l'estat 
         // per cada un dela atributs

@@ -4,13 +4,13 @@ namespace NegociEntitats
 {
     // Entitat de la taula de socis
     // on s'apliquen els atributs i les propietats
+    /// <summary>
+    /// Default-constructed, strings are null, ints 0, bools false and dates DateTime.MinValue.
+    /// </summary>
     public class socisEntity
     {
         // atributs de la taula
         private int _id_soci;
-        /// <summary>
-        /// Default-constructed, strings are null, ints 0, bools false and dates DateTime.MinValue.
-        /// </summary>
         private string _nom;
         private string _cognoms;
         private string _sexe;

@@ -5,11 +5,11 @@ namespace NegociEntitats
     public class temesEntity
     {
         // atributs de la taula
-        private string _id_tema;
         /// <summary>
         /// The key is a string, not a number, so documentsEntity.id_tema must carry the same text
         /// to match a row here.
         /// </summary>
+        private string _id_tema;
         private string _tema;
         // creem les propietats per poder definir l'estat 
         // per cada un dela atributs

@@ -5,11 +5,11 @@ namespace NegociEntitats
     public class tipusSocisEntity
     {
         // atributs de la taula
-        private int _id_tipusSoci;
         /// <summary>
         /// Unlike the other lookup tables, this key is an int, which socisEntity.id_tipusSoci must
         /// match.
         /// </summary>
+        private int _id_tipusSoci;
         private string _tipusSoci;
         // creem les propietats per poder definir l'estat 
         // per cada un dela atributs
