@@ -56,7 +56,7 @@ namespace Terminal
             if (frm.usuariRol == 0)
             {
                 // This only shows the message; the form is disposed by frm0Menu_Load.
-                DialogResult result01 = MessageBox.Show("Usuari no validat" + Environment.NewLine +
+                MessageBox.Show("Usuari no validat" + Environment.NewLine +
                                                          Environment.NewLine + "Aplicació finalitzada",
                                                          "IXTEVELBiblioteca", MessageBoxButtons.OK,
                                                          MessageBoxIcon.Exclamation);
@@ -369,7 +369,7 @@ namespace Terminal
 
             if (activa)
             {
-                DialogResult result01 = MessageBox.Show("Opció ja activa",
+                MessageBox.Show("Opció ja activa",
                                                          "IXTEVELBiblioteca", MessageBoxButtons.OK,
                                                          MessageBoxIcon.Information);
             }
