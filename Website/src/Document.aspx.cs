@@ -44,12 +44,12 @@ namespace Website
                 lblTema.Text = documentAct.tema;
                 lblMateria.Text = documentAct.materia;
                 lblEditorial.Text = documentAct.publicacioEditorial;
-                string aux3 = "";
-                if (documentAct.publicacioLloc != "") aux3 = ", ";
-                lblPublicacio.Text = documentAct.publicacioLloc + aux3 + documentAct.publicacioAny;
+                string separador = "";
+                if (documentAct.publicacioLloc != "") separador = ", ";
+                lblPublicacio.Text = documentAct.publicacioLloc + separador + documentAct.publicacioAny;
                 
                 lblIdioma.Text = idiomaAct.idioma;
-                aux3 = "";
+                separador = "";
                 if (documentAct.numPagines != 0)
                 {
                     caract = "pàgines: " + documentAct.numPagines;                    
@@ -60,8 +60,8 @@ namespace Website
                 }
                 if (documentAct.color != "")
                 {
-                    if (caract != "") aux3 = ", ";
-                    caract = caract + aux3 + "color: " + documentAct.color;
+                    if (caract != "") separador = ", ";
+                    caract = caract + separador + "color: " + documentAct.color;
                 }
                 lblCaracteristiques.Text = caract;
 

@@ -154,8 +154,8 @@ namespace Website
             GridViewRow row = gridPrestecs.SelectedRow;
             string id_prestec = gridPrestecs.DataKeys[row.RowIndex].Value.ToString();                        
             //passa l'id del prestec per veure la renovació
-            Session["id_prestec2"] = id_prestec.ToString();
-            Session["id_prestec"] = id_prestec.ToString();
+            Session["id_prestec2"] = id_prestec;
+            Session["id_prestec"] = id_prestec;
             Response.Redirect("~/Renovacio.aspx");
         }
     }

@@ -49,7 +49,7 @@ namespace Website
                 lblAutor.Text = documentAct.autor;
                 lblFormat.Text = documentAct.id_format;
                 lblDataIniciPrestec.Text = prestecAct.dataIniciPrestec.ToString("dd/MM/yyyy");
-                lblDataFiPrestec.Text = prestecAct.dataFiPrestec.ToString("dd/MM/yyyy"); ;
+                lblDataFiPrestec.Text = prestecAct.dataFiPrestec.ToString("dd/MM/yyyy");
                 strDataRetornPrestec = prestecAct.dataRetornPrestec.ToString("dd/MM/yyyy");
                 estatAct = "retornat";
                 if (!prestecAct.retornat)

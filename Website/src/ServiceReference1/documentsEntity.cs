@@ -112,8 +112,6 @@ namespace Website.ServiceReference1 {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string titolField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         /// <remarks/>
         [System.ComponentModel.Browsable(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -588,31 +586,10 @@ namespace Website.ServiceReference1 {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
-                do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
-                }
-                    while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
-                do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
-                }
-                    while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
